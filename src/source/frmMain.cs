@@ -527,6 +527,22 @@ namespace ImageAnalyzerGL
         {
         }
 
+        private void cmd_Test_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmd_FileSelect_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                TargetFilename = openFileDialog.FileName;
+                txtTargetFilename.Text = TargetFilename;
+                picViewer.BackgroundImage = Image.FromFile(TargetFilename);
+                cmd_Scope_Start.Enabled = true;
+                cmd_Scope_Stop.Enabled = true;
+            }
+        }
+
 
         // --------------------------------------------
         // V30i

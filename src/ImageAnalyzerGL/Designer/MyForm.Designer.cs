@@ -2991,6 +2991,7 @@ namespace ImageAnalyzerGL {
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmMain";
             this.Text = "MultiScope Compact";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
             this.Shown += new System.EventHandler(this.frmMain_Shown);
             this.tcControls.ResumeLayout(false);
             this.tpDevice.ResumeLayout(false);

@@ -524,6 +524,50 @@ namespace ImageAnalyzerGL
 		}
 		#endregion
 
+		#region Rotation
+		private void cmdHWFM_RXm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HWFM].X -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HWFM);
+			txtHWFM_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.HWFM].X.ToString("F2");
+		}
+
+		private void cmdHWFM_RXp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HWFM].X += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HWFM);
+			txtHWFM_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.HWFM].X.ToString("F2");
+		}
+
+		private void cmdHWFM_RYm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HWFM].Y -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HWFM);
+			txtHWFM_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.HWFM].Y.ToString("F2");
+		}
+
+		private void cmdHWFM_RYp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HWFM].Y += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HWFM);
+			txtHWFM_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.HWFM].Y.ToString("F2");
+		}
+
+		private void cmdHWFM_RZm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HWFM].Z -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HWFM);
+			txtHWFM_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.HWFM].Z.ToString("F2");
+		}
+
+		private void cmdHWFM_RZp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HWFM].Z += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HWFM);
+			txtHWFM_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.HWFM].Z.ToString("F2");
+		}
+		#endregion
+
 		#endregion 
 
 		#region HVTR (2)
@@ -598,6 +642,50 @@ namespace ImageAnalyzerGL
 		{
 			Cam3D[(int)ScopeBase.ScopeMode.HVTR].Y -= Cam_Pan_Increment;
 			UpdateCameraAndRotation(ScopeBase.ScopeMode.HVTR);
+		}
+		#endregion
+
+		#region Rotation
+		private void cmdHVTR_RXm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HVTR].X -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HVTR);
+			txtHVTR_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.HVTR].X.ToString("F2");
+		}
+
+		private void cmdHVTR_RXp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HVTR].X += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HVTR);
+			txtHVTR_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.HVTR].X.ToString("F2");
+		}
+
+		private void cmdHVTR_RYm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HVTR].Y -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HVTR);
+			txtHVTR_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.HVTR].Y.ToString("F2");
+		}
+
+		private void cmdHVTR_RYp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HVTR].Y += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HVTR);
+			txtHVTR_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.HVTR].Y.ToString("F2");
+		}
+
+		private void cmdHVTR_RZm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HVTR].Z -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HVTR);
+			txtHVTR_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.HVTR].Z.ToString("F2");
+		}
+
+		private void cmdHVTR_RZp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HVTR].Z += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HVTR);
+			txtHVTR_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.HVTR].Z.ToString("F2");
 		}
 		#endregion
 
@@ -679,6 +767,50 @@ namespace ImageAnalyzerGL
 
 		#endregion
 
+		#region Rotation
+		private void cmdHRGB_RXm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HRGB].X -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HRGB);
+			txtHRGB_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.HRGB].X.ToString("F2");
+		}
+
+		private void cmdHRGB_RXp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HRGB].X += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HRGB);
+			txtHRGB_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.HRGB].X.ToString("F2");
+		}
+
+		private void cmdHRGB_RYm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HRGB].Y -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HRGB);
+			txtHRGB_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.HRGB].Y.ToString("F2");
+		}
+
+		private void cmdHRGB_RYp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HRGB].Y += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HRGB);
+			txtHRGB_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.HRGB].Y.ToString("F2");
+		}
+
+		private void cmdHRGB_RZm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HRGB].Z -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HRGB);
+			txtHRGB_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.HRGB].Z.ToString("F2");
+		}
+
+		private void cmdHRGB_RZp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HRGB].Z += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HRGB);
+			txtHRGB_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.HRGB].Z.ToString("F2");
+		}
+		#endregion
+
 		#endregion
 
 		#region HYUV (5)
@@ -748,6 +880,56 @@ namespace ImageAnalyzerGL
 			UpdateCameraAndRotation(ScopeBase.ScopeMode.HYUV);
 		}
 
+		private void cmdHYUV_DOWN_Click(object sender, System.EventArgs e)
+		{
+			Cam3D[(int)ScopeBase.ScopeMode.HYUV].Y -= Cam_Pan_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HYUV);
+		}
+
+		#endregion
+
+		#region Rotation
+		private void cmdHYUV_RXm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HYUV].X -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HYUV);
+			txtHYUV_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.HYUV].X.ToString("F2");
+		}
+
+		private void cmdHYUV_RXp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HYUV].X += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HYUV);
+			txtHYUV_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.HYUV].X.ToString("F2");
+		}
+
+		private void cmdHYUV_RYm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HYUV].Y -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HYUV);
+			txtHYUV_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.HYUV].Y.ToString("F2");
+		}
+
+		private void cmdHYUV_RYp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HYUV].Y += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HYUV);
+			txtHYUV_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.HYUV].Y.ToString("F2");
+		}
+
+		private void cmdHYUV_RZm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HYUV].Z -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HYUV);
+			txtHYUV_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.HYUV].Z.ToString("F2");
+		}
+
+		private void cmdHYUV_RZp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.HYUV].Z += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.HYUV);
+			txtHYUV_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.HYUV].Z.ToString("F2");
+		}
 		#endregion
 
 		#endregion
@@ -800,6 +982,76 @@ namespace ImageAnalyzerGL
 		}
 		#endregion
 
+		#region Pan
+		private void cmdRGBC_LEFT_Click(object sender, System.EventArgs e)
+		{
+			Cam3D[(int)ScopeBase.ScopeMode.RGBC].X -= Cam_Pan_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
+		}
+
+		private void cmdRGBC_RIGHT_Click(object sender, System.EventArgs e)
+		{
+			Cam3D[(int)ScopeBase.ScopeMode.RGBC].X += Cam_Pan_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
+		}
+
+		private void cmdRGBC_UP_Click(object sender, System.EventArgs e)
+		{
+			Cam3D[(int)ScopeBase.ScopeMode.RGBC].Y += Cam_Pan_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
+		}
+
+		private void cmdRGBC_DOWN_Click(object sender, System.EventArgs e)
+		{
+			Cam3D[(int)ScopeBase.ScopeMode.RGBC].Y -= Cam_Pan_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
+		}
+		#endregion
+
+		#region Rotation
+		private void cmdRGBC_RXm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.RGBC].X -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
+			txtRGBC_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.RGBC].X.ToString("F2");
+		}
+
+		private void cmdRGBC_RXp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.RGBC].X += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
+			txtRGBC_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.RGBC].X.ToString("F2");
+		}
+
+		private void cmdRGBC_RYm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.RGBC].Y -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
+			txtRGBC_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.RGBC].Y.ToString("F2");
+		}
+
+		private void cmdRGBC_RYp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.RGBC].Y += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
+			txtRGBC_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.RGBC].Y.ToString("F2");
+		}
+
+		private void cmdRGBC_RZm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.RGBC].Z -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
+			txtRGBC_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.RGBC].Z.ToString("F2");
+		}
+
+		private void cmdRGBC_RZp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.RGBC].Z += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
+			txtRGBC_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.RGBC].Z.ToString("F2");
+		}
+		#endregion
+
 		#endregion
 
 		#region YUVC (1)
@@ -847,6 +1099,76 @@ namespace ImageAnalyzerGL
 				UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
 				lblYUVC_Zfactor.Text = System.Math.Pow(2, xvalue).ToString("F4") + " X";
 			}
+		}
+		#endregion
+
+		#region Pan
+		private void cmdYUVC_LEFT_Click(object sender, System.EventArgs e)
+		{
+			Cam3D[(int)ScopeBase.ScopeMode.YUVC].X -= Cam_Pan_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
+		}
+
+		private void cmdYUVC_RIGHT_Click(object sender, System.EventArgs e)
+		{
+			Cam3D[(int)ScopeBase.ScopeMode.YUVC].X += Cam_Pan_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
+		}
+
+		private void cmdYUVC_UP_Click(object sender, System.EventArgs e)
+		{
+			Cam3D[(int)ScopeBase.ScopeMode.YUVC].Y += Cam_Pan_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
+		}
+
+		private void cmdYUVC_DOWN_Click(object sender, System.EventArgs e)
+		{
+			Cam3D[(int)ScopeBase.ScopeMode.YUVC].Y -= Cam_Pan_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
+		}
+		#endregion
+
+		#region Rotation
+		private void cmdYUVC_RXm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.YUVC].X -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
+			txtYUVC_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.YUVC].X.ToString("F2");
+		}
+
+		private void cmdYUVC_RXp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.YUVC].X += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
+			txtYUVC_RX.Text = Rot3D[(int)ScopeBase.ScopeMode.YUVC].X.ToString("F2");
+		}
+
+		private void cmdYUVC_RYm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.YUVC].Y -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
+			txtYUVC_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.YUVC].Y.ToString("F2");
+		}
+
+		private void cmdYUVC_RYp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.YUVC].Y += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
+			txtYUVC_RY.Text = Rot3D[(int)ScopeBase.ScopeMode.YUVC].Y.ToString("F2");
+		}
+
+		private void cmdYUVC_RZm_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.YUVC].Z -= Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
+			txtYUVC_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.YUVC].Z.ToString("F2");
+		}
+
+		private void cmdYUVC_RZp_Click(object sender, System.EventArgs e)
+		{
+			Rot3D[(int)ScopeBase.ScopeMode.YUVC].Z += Rot_Increment;
+			UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
+			txtYUVC_RZ.Text = Rot3D[(int)ScopeBase.ScopeMode.YUVC].Z.ToString("F2");
 		}
 		#endregion
 

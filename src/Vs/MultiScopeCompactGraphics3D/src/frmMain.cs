@@ -618,6 +618,15 @@ namespace ImageAnalyzerGL
             return (byte[])converter.ConvertTo(img, typeof(byte[]));
             }
 
+        private byte[] ConvertArray(byte[] bmpFile)
+            {
+            // Pixel rows start at the offset held in the file header's bytes 10-13
+            int offset = BitConverter.ToInt32(bmpFile, 10);
+            byte[] pixels = new byte[bmpFile.Length - offset];
+            Array.Copy(bmpFile, offset, pixels, 0, pixels.Length);
+            return pixels;
+            }
+
         private void Scope_Update(uint id = 0)
             {
             #region setup scope steering gl scaling / gl user ortho ratio
@@ -647,6 +656,51 @@ namespace ImageAnalyzerGL
                 }
             rtxt_Console.Text += CS_NewLine;
             #endregion setup scope steering gl scaling / gl user ortho ratio
+            }
+
+        private void BitsPerPixelSetup(ushort bpp)
+            {
+            MSD1.scope.BitsPerPixel = bpp;
+            MSD2.scope.BitsPerPixel = bpp;
+            }
+
+        private void UpdateTools(uint id = 0)
+            {
+            ModularScopeDisplay3D[] displays = { MSD1, MSD2 };
+            for (uint i = 1; i <= 2; ++i)
+                {
+                if (id != 0 && id != i)
+                    continue;
+                ScopeBase scope = displays[i - 1].scope;
+                ScopeBase.ScopeMode mode = scope.ScopeOperationName;
+                switch (mode)
+                    {
+                    case ScopeBase.ScopeMode.WFM:
+                        scope.SelectConfig(iConfig_WFM);
+                        break;
+                    case ScopeBase.ScopeMode.VTR:
+                        scope.SelectConfig(iConfig_VTR);
+                        break;
+                    case ScopeBase.ScopeMode.RGB:
+                        scope.SelectConfig(iConfig_RGB);
+                        break;
+                    case ScopeBase.ScopeMode.YUV:
+                        scope.SelectConfig(iConfig_YUV);
+                        break;
+                    case ScopeBase.ScopeMode.HST:
+                        scope.SelectConfig(iConfig_HST);
+                        break;
+                    default:
+                        if ((int)mode <= (int)ScopeFace.Top)
+                            {
+                            scope.SelectConfig(iConfig_3D[(int)mode]);
+                            scope.CompleteCamRotUpdate(ref Cam3D[(int)mode], ref Rot3D[(int)mode]);
+                            }
+                        else
+                            scope.SelectConfig(0);
+                        break;
+                    }
+                }
             }
 
         private void cbo_DispLeft_SelectedIndexChanged(object sender, EventArgs e)
