@@ -526,12 +526,12 @@ namespace ImageAnalyzerGL
 
         private void cbHWFM_LineMode_CheckedChanged(object sender, EventArgs e)
             {
-            Layout_Con(ScopeBase.ScopeMode.WFM, ScopeBase.LayoutFormat.LF_Line);
+            Layout_Con(ScopeBase.ScopeMode.WFM_3D, ScopeBase.LayoutFormat.LF_Line);
             }
 
         private void cbHVTR_LineMode_CheckedChanged(object sender, EventArgs e)
             {
-            Layout_Con(ScopeBase.ScopeMode.VTR, ScopeBase.LayoutFormat.LF_Line);
+            Layout_Con(ScopeBase.ScopeMode.HVTR, ScopeBase.LayoutFormat.LF_Line);
             }
 
         //// HRGB
@@ -565,7 +565,7 @@ namespace ImageAnalyzerGL
 
         private void cbHRGB_LineMode_CheckedChanged(object sender, EventArgs e)
             {
-            Layout_Con(ScopeBase.ScopeMode.RGB, ScopeBase.LayoutFormat.LF_Line);
+            Layout_Con(ScopeBase.ScopeMode.RGB_3D, ScopeBase.LayoutFormat.LF_Line);
             }
 
         //// HYUV
@@ -599,7 +599,7 @@ namespace ImageAnalyzerGL
 
         private void cbHYUV_LineMode_CheckedChanged(object sender, EventArgs e)
             {
-            Layout_Con(ScopeBase.ScopeMode.YUV, ScopeBase.LayoutFormat.LF_Line);
+            Layout_Con(ScopeBase.ScopeMode.YUV_3D, ScopeBase.LayoutFormat.LF_Line);
             }
 
         private void cbRGBC_LineMode_CheckedChanged(object sender, EventArgs e)

@@ -318,10 +318,10 @@ namespace ImageAnalyzerGL
                     txtTemp += "HYUV Config = ";
                     txtTemp += Convert.ToString(this.iConfig_3D[5], 16);
                     txtTemp += "\r\n";
-                    txtTemp += "HRGB Config = ";
+                    txtTemp += "RGBC Config = ";
                     txtTemp += Convert.ToString(this.iConfig_3D[0], 16);
                     txtTemp += "\r\n";
-                    txtTemp += "HYUV Config = ";
+                    txtTemp += "YUVC Config = ";
                     txtTemp += Convert.ToString(this.iConfig_3D[1], 16);
                     txtTemp += "\r\n\r\n";
                     break;
