@@ -71,6 +71,57 @@ namespace ImageAnalyzerGL.Tests
         }
 
         [Fact]
+        public void Waveform_graticule_follows_the_scale()
+        {
+            using (MainForm main = new MainForm())
+            {
+                main.ChooseFile(MainForm.MakeImage(16, 16, (x, y) => Color.Black));
+                foreach (var scale in new[] { ("rbPER_HWFM", 11, 0), ("rbRGB_HWFM", 8, 0), ("rbIRE_HWFM", 11, 16) })
+                {
+                    main.Show<RadioButton>(scale.Item1).Checked = true;
+                    main.RunScopes();
+
+                    byte[] p = main.ReadDisplay("GLDisplay1", out int width, out int height);
+                    List<int> lines = Enumerable.Range(0, height).Where(y => !IsBlack(p, (y * width + width - 1) * 3)).ToList();
+                    Assert.Equal(scale.Item2, lines.Count);
+                    Assert.InRange(lines[0] * 255.0 / (height - 1), scale.Item3 - 1, scale.Item3 + 1);
+                }
+            }
+        }
+
+        [Fact]
+        public void Chroma_overlay_draws_the_trace_in_the_pixel_colour()
+        {
+            using (MainForm main = new MainForm())
+            {
+                main.Show<CheckBox>("cbWFM_ChromaMode").Checked = true;
+                main.ChooseFile(MainForm.MakeImage(16, 16, (x, y) => Color.Red));
+                main.RunScopes();
+
+                byte[] p = main.ReadDisplay("GLDisplay1", out int width, out int height);
+                Assert.DoesNotContain(TraceRows(p, width, height), r => r.Count > 0);
+                Assert.Contains(Enumerable.Range(0, width * height), i => p[i * 3] == 255 && p[i * 3 + 1] == 0 && p[i * 3 + 2] == 0);
+            }
+        }
+
+        [Fact]
+        public void Level_of_detail_samples_every_pixel_or_every_2n_th()
+        {
+            using (MainForm main = new MainForm())
+            {
+                main.ChooseFile(MainForm.MakeImage(64, 16, (x, y) => Color.White));
+                foreach (var level in new[] { (0, 64), (1, 32), (8, 4) })
+                {
+                    main.Show<ComboBox>("cbo_LOD_HWFM").SelectedIndex = level.Item1;
+                    main.RunScopes();
+
+                    byte[] p = main.ReadDisplay("GLDisplay1", out int width, out int height);
+                    Assert.Equal(level.Item2, TraceRows(p, width, height).Count(r => r.Count > 0));
+                }
+            }
+        }
+
+        [Fact]
         public void Histogram_of_a_two_level_image_shows_two_bars_in_proportion()
         {
             using (MainForm main = new MainForm())
