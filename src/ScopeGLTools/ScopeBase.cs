@@ -221,22 +221,18 @@ namespace ScopeGLTools
         {
             float yScale = (ViewHeight - 1) / 255f;
 
+            float first = 0f, spacing = 0f;
+            switch (Config & 0x300)
+            {
+                case 0x100: spacing = 25.5f; break;                 // Percent
+                case 0x200: first = 16f; spacing = 21.9f; break;    // IRE: 0 at 16, 100 at 235
+                case 0x300: spacing = 32f; break;                   // RGB code values
+            }
+
             GL.Color3(0.6f, 0.4f, 0.0f);
             GL.Begin(PrimitiveType.Lines);
-            for (int k = 0; k <= 10; ++k)
+            for (float level = first; spacing > 0f && level <= 255f; level += spacing)
             {
-                float level;
-                switch (Config & 0x300)
-                {
-                    case 0x100: level = 25.5f * k; break;               // Percent
-                    case 0x200: level = 16f + 21.9f * k; break;         // IRE: 0 at 16, 100 at 235
-                    case 0x300: level = 32f * k; break;                 // RGB code values
-                    default: level = -1f; break;
-                }
-                if (level < 0f || level > 255f)
-                {
-                    continue;
-                }
                 GL.Vertex2(0f, level * yScale + 0.5f);
                 GL.Vertex2((float)ViewWidth, level * yScale + 0.5f);
             }
