@@ -537,7 +537,9 @@ namespace ImageAnalyzerGL
             {
                 TargetFilename = openFileDialog.FileName;
                 txtTargetFilename.Text = TargetFilename;
+                Image shown = picViewer.BackgroundImage;
                 picViewer.BackgroundImage = Image.FromFile(TargetFilename);
+                shown?.Dispose();
                 cmd_Scope_Start.Enabled = true;
                 cmd_Scope_Stop.Enabled = true;
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Linq;
@@ -36,6 +37,11 @@ namespace ImageAnalyzerGL.Tests
                 Assert.True(main.Get<Button>("cmd_Scope_Start").Enabled);
                 main.RunScopes();
 
+                // The memory label shows the working set as a percentage of a gigabyte
+                float shown = float.Parse(main.Get<Label>("lbl_mem").Text);
+                float working = Process.GetCurrentProcess().WorkingSet64 / 1073741824F * 100.0F;
+                Assert.InRange(shown, working / 2, working * 2);
+
                 byte[] p = main.ReadDisplay("GLDisplay1", out int width, out int height);
                 List<int>[] rows = TraceRows(p, width, height);
                 Assert.Contains(rows.Take(width / 2), r => r.Count > 0);
@@ -49,6 +55,11 @@ namespace ImageAnalyzerGL.Tests
                     if (!IsBlack(p, i) && !IsTrace(p, i))
                         others.Add(p[i] << 16 | p[i + 1] << 8 | p[i + 2]);
                 Assert.Single(others);
+
+                // Choosing another file releases the preview of the one before
+                Image preview = main.Get<PictureBox>("picViewer").BackgroundImage;
+                main.ChooseFile(MainForm.MakeImage(8, 8, (x, y) => Color.Gray, format));
+                Assert.Throws<ArgumentException>(() => preview.Width);
             }
         }
 

@@ -223,8 +223,8 @@ namespace ImageAnalyzerGL
 		{
 			if (rtxt_Console.TextLength >= (rtxt_Console.MaxLength) - 4096)
 			{
-				rtxt_Console.Text = rtxt_Console.Text.Substring(rtxt_Console.MaxLength - 2000);
-				rtxt_Console.Text = rtxt_Console.Text.Remove(0, rtxt_Console.Text.IndexOf(CS_NewLine));
+				rtxt_Console.Text = rtxt_Console.Text.Substring(rtxt_Console.TextLength - 2000);
+				rtxt_Console.Text = rtxt_Console.Text.Remove(0, System.Math.Max(0, rtxt_Console.Text.IndexOf(CS_NewLine)));
 
 			}
 

@@ -324,6 +324,7 @@ namespace ImageAnalyzerGL
 
             this.MSD1.scope.Init((uint)input.Width, (uint)input.Height);
             this.MSD2.scope.Init((uint)input.Width, (uint)input.Height);
+            input.Dispose();
 
             BitsPerPixelSetup(bpp);
 
@@ -704,7 +705,7 @@ namespace ImageAnalyzerGL
         {
             bool bReturn = true;
             string strReturn = string.Empty;
-            FileStream FileReader;
+            FileStream FileReader = null;
             BinaryReader BinReader;
 
             string Data = string.Empty;
@@ -751,6 +752,7 @@ namespace ImageAnalyzerGL
             }
             catch
             {
+                FileReader?.Close();
                 rtxt_Console.Text += "!!!!File Processing Error - Can't process PrConfig.ini file. !!!!\r\n\r\n";
                 DoDefaultSettings(false, true);
                 rtxt_Console.Text += "Loading Default Settings\r\n\r\n";

@@ -43,6 +43,7 @@ namespace ImageAnalyzerGL
 
             //Scope2 Init
             this.MSD2.scope.Init((uint)img.Width, (uint)img.Height);
+            img.Dispose();
 
             //Prime Projection
             this.MSD1.scope.SetupProjection(this.GLDisplay1.Width, this.GLDisplay1.Height);
@@ -109,14 +110,14 @@ namespace ImageAnalyzerGL
                     MutliWorking = (ulong)(Process.GetCurrentProcess().WorkingSet64 / 1024L);
 
                     //check per GB
-                    float MutliworkingPercent = (float)MutliWorking / 1073741824F * 100.0F;
+                    float MutliworkingPercent = (float)MutliWorking / 1048576F * 100.0F;
 
                     //Add to Status
                     lbl_mem.Text = MutliworkingPercent.ToString("F8");
                     Application.DoEvents();
 
                     //Limit to 1GB (about).
-                    if (MutliWorking >= 1073741824ul)
+                    if (MutliWorking >= 1048576ul)
                     {
                         throw new MemLeakException("Possible Memory Leak Detected.");
                     }
@@ -141,7 +142,6 @@ namespace ImageAnalyzerGL
                     if (x >= (ForcedScopeShutdown - 10))
                     {
                         this.rtxt_Console.Text += "!! Approaching a Forcing Scope Tool Shutdown !! \r\n";
-                        this.bRT_run = false;
                     }
 
                     if (x >= ForcedScopeShutdown)
