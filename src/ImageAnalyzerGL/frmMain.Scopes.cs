@@ -65,11 +65,11 @@ namespace ImageAnalyzerGL
             this.MSD2.Thread_ID = 0x02;
             bool MemCleanUp = false;
             GC.Collect(GC.GetGeneration(this), GCCollectionMode.Optimized);
-            ulong MutliWorking = 0;
+            ulong WorkingSetKB = 0;
 
             this.rtxt_Console.Text += "Running Real Time Scope Processing....\r\n\r\n";
             this.bRT_run = true;
-            uint x = 0x00;
+            uint SkippedFrames = 0x00;
 
             if ((this.MSD2.scope.ScopeOperationName == ScopeGLTools.ScopeBase.ScopeMode.SCP_DUAL) && (this.firstRun))
             {
@@ -106,18 +106,17 @@ namespace ImageAnalyzerGL
                     Application.DoEvents();
 
                     //Detect memory Leak
-                    MutliWorking = (ulong)Process.GetCurrentProcess().WorkingSet64;
-                    MutliWorking = (ulong)(Process.GetCurrentProcess().WorkingSet64 / 1024L);
+                    WorkingSetKB = (ulong)(Process.GetCurrentProcess().WorkingSet64 / 1024L);
 
                     //check per GB
-                    float MutliworkingPercent = (float)MutliWorking / 1048576F * 100.0F;
+                    float WorkingSetPercent = WorkingSetKB / 1048576F * 100.0F;
 
                     //Add to Status
-                    lbl_mem.Text = MutliworkingPercent.ToString("F8");
+                    lbl_mem.Text = WorkingSetPercent.ToString("F8");
                     Application.DoEvents();
 
                     //Limit to 1GB (about).
-                    if (MutliWorking >= 1048576ul)
+                    if (WorkingSetKB >= 1048576ul)
                     {
                         throw new MemLeakException("Possible Memory Leak Detected.");
                     }
@@ -136,15 +135,15 @@ namespace ImageAnalyzerGL
                 {
                     //We Do not display this error on scope.....
                     //Trap the Error for what it is
-                    x += 0x01;
+                    SkippedFrames += 0x01;
                     this.rtxt_Console.Text += "Error Detected: " + ex.Message + " \nSkipping a frame of rendering in the Scope Tools.\r\n";
-                    this.rtxt_Console.Text += "Skipped: " + x + " Frames (total) \r\n";
-                    if (x >= (ForcedScopeShutdown - 10))
+                    this.rtxt_Console.Text += "Skipped: " + SkippedFrames + " Frames (total) \r\n";
+                    if (SkippedFrames >= (ForcedScopeShutdown - 10))
                     {
                         this.rtxt_Console.Text += "!! Approaching a Forcing Scope Tool Shutdown !! \r\n";
                     }
 
-                    if (x >= ForcedScopeShutdown)
+                    if (SkippedFrames >= ForcedScopeShutdown)
                     {
                         this.rtxt_Console.Text += "Forcing Scope Tool Shutdown\r\n";
 
@@ -481,7 +480,7 @@ namespace ImageAnalyzerGL
                     break;
             }
 
-            this.rtxt_Console.Text = txtTemp.ToString();
+            this.rtxt_Console.Text = txtTemp;
         }
 
         //Default Luma Mode
