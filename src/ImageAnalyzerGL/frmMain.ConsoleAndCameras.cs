@@ -270,11 +270,7 @@ namespace ImageAnalyzerGL
 		{
 			get
 			{
-				System.Version version;
-				System.Reflection.AssemblyName aName = System.Reflection.Assembly.GetExecutingAssembly().GetName();
-				version = aName.Version;
-
-				return version.ToString();
+				return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 			}
 		}
 
@@ -480,20 +476,20 @@ namespace ImageAnalyzerGL
 		}
 		private void txtHWFM_Zvalue_TextChanged(object sender, System.EventArgs e)
 		{
-			float xvalue = 0;
-			if (float.TryParse(txtHWFM_Zvalue.Text, out xvalue))
+			float zvalue = 0;
+			if (float.TryParse(txtHWFM_Zvalue.Text, out zvalue))
 			{
-				if (xvalue < -2.1f)
+				if (zvalue < -2.1f)
 				{
-					xvalue = -2.1f;
+					zvalue = -2.1f;
 				}
-				else if (xvalue > 2.1)
+				else if (zvalue > 2.1)
 				{
-					xvalue = 2.1f;
+					zvalue = 2.1f;
 				}
-				Cam3D[(int)ScopeBase.ScopeMode.HWFM].Z = xvalue;
+				Cam3D[(int)ScopeBase.ScopeMode.HWFM].Z = zvalue;
 				UpdateCameraAndRotation(ScopeBase.ScopeMode.HWFM);
-				lblHWFM_Zfactor.Text = System.Math.Pow(2, xvalue).ToString("F4") + " X";
+				lblHWFM_Zfactor.Text = System.Math.Pow(2, zvalue).ToString("F4") + " X";
 			}
 		}
 		#endregion
@@ -601,20 +597,20 @@ namespace ImageAnalyzerGL
 		}
 		private void txtHVTR_Zvalue_TextChanged(object sender, System.EventArgs e)
 		{
-			float xvalue = 0;
-			if (float.TryParse(txtHVTR_Zvalue.Text, out xvalue))
+			float zvalue = 0;
+			if (float.TryParse(txtHVTR_Zvalue.Text, out zvalue))
 			{
-				if (xvalue < -2.1f)
+				if (zvalue < -2.1f)
 				{
-					xvalue = -2.1f;
+					zvalue = -2.1f;
 				}
-				else if (xvalue > 2.1)
+				else if (zvalue > 2.1)
 				{
-					xvalue = 2.1f;
+					zvalue = 2.1f;
 				}
-				Cam3D[(int)ScopeBase.ScopeMode.HVTR].Z = xvalue;
+				Cam3D[(int)ScopeBase.ScopeMode.HVTR].Z = zvalue;
 				UpdateCameraAndRotation(ScopeBase.ScopeMode.HVTR);
-				lblHVTR_Zfactor.Text = System.Math.Pow(2, xvalue).ToString("F4") + " X";
+				lblHVTR_Zfactor.Text = System.Math.Pow(2, zvalue).ToString("F4") + " X";
 			}
 		}
 		#endregion
@@ -722,20 +718,20 @@ namespace ImageAnalyzerGL
 		}
 		private void txtHRGB_Zvalue_TextChanged(object sender, System.EventArgs e)
 		{
-			float xvalue = 0;
-			if (float.TryParse(txtHRGB_Zvalue.Text, out xvalue))
+			float zvalue = 0;
+			if (float.TryParse(txtHRGB_Zvalue.Text, out zvalue))
 			{
-				if (xvalue < -2.1f)
+				if (zvalue < -2.1f)
 				{
-					xvalue = -2.1f;
+					zvalue = -2.1f;
 				}
-				else if (xvalue > 2.1)
+				else if (zvalue > 2.1)
 				{
-					xvalue = 2.1f;
+					zvalue = 2.1f;
 				}
-				Cam3D[(int)ScopeBase.ScopeMode.HRGB].Z = xvalue;
+				Cam3D[(int)ScopeBase.ScopeMode.HRGB].Z = zvalue;
 				UpdateCameraAndRotation(ScopeBase.ScopeMode.HRGB);
-				lblHRGB_Zfactor.Text = System.Math.Pow(2, xvalue).ToString("F4") + " X";
+				lblHRGB_Zfactor.Text = System.Math.Pow(2, zvalue).ToString("F4") + " X";
 			}
 		}
 		#endregion
@@ -843,20 +839,20 @@ namespace ImageAnalyzerGL
 		}
 		private void txtHYUV_Zvalue_TextChanged(object sender, System.EventArgs e)
 		{
-			float xvalue = 0;
-			if (float.TryParse(txtHYUV_Zvalue.Text, out xvalue))
+			float zvalue = 0;
+			if (float.TryParse(txtHYUV_Zvalue.Text, out zvalue))
 			{
-				if (xvalue < -2.1f)
+				if (zvalue < -2.1f)
 				{
-					xvalue = -2.1f;
+					zvalue = -2.1f;
 				}
-				else if (xvalue > 2.1)
+				else if (zvalue > 2.1)
 				{
-					xvalue = 2.1f;
+					zvalue = 2.1f;
 				}
-				Cam3D[(int)ScopeBase.ScopeMode.HYUV].Z = xvalue;
+				Cam3D[(int)ScopeBase.ScopeMode.HYUV].Z = zvalue;
 				UpdateCameraAndRotation(ScopeBase.ScopeMode.HYUV);
-				lblHYUV_Zfactor.Text = System.Math.Pow(2, xvalue).ToString("F4") + " X";
+				lblHYUV_Zfactor.Text = System.Math.Pow(2, zvalue).ToString("F4") + " X";
 			}
 		}
 		#endregion
@@ -964,20 +960,20 @@ namespace ImageAnalyzerGL
 		}
 		private void txtRGBC_Zvalue_TextChanged(object sender, System.EventArgs e)
 		{
-			float xvalue = 0;
-			if (float.TryParse(txtRGBC_Zvalue.Text, out xvalue))
+			float zvalue = 0;
+			if (float.TryParse(txtRGBC_Zvalue.Text, out zvalue))
 			{
-				if (xvalue < -2.1f)
+				if (zvalue < -2.1f)
 				{
-					xvalue = -2.1f;
+					zvalue = -2.1f;
 				}
-				else if (xvalue > 2.1)
+				else if (zvalue > 2.1)
 				{
-					xvalue = 2.1f;
+					zvalue = 2.1f;
 				}
-				Cam3D[(int)ScopeBase.ScopeMode.RGBC].Z = xvalue;
+				Cam3D[(int)ScopeBase.ScopeMode.RGBC].Z = zvalue;
 				UpdateCameraAndRotation(ScopeBase.ScopeMode.RGBC);
-				lblRGBC_Zfactor.Text = System.Math.Pow(2, xvalue).ToString("F4") + " X";
+				lblRGBC_Zfactor.Text = System.Math.Pow(2, zvalue).ToString("F4") + " X";
 			}
 		}
 		#endregion
@@ -1084,20 +1080,20 @@ namespace ImageAnalyzerGL
 		}
 		private void txtYUVC_Zvalue_TextChanged(object sender, System.EventArgs e)
 		{
-			float xvalue = 0;
-			if (float.TryParse(txtYUVC_Zvalue.Text, out xvalue))
+			float zvalue = 0;
+			if (float.TryParse(txtYUVC_Zvalue.Text, out zvalue))
 			{
-				if (xvalue < -2.1f)
+				if (zvalue < -2.1f)
 				{
-					xvalue = -2.1f;
+					zvalue = -2.1f;
 				}
-				else if (xvalue > 2.1)
+				else if (zvalue > 2.1)
 				{
-					xvalue = 2.1f;
+					zvalue = 2.1f;
 				}
-				Cam3D[(int)ScopeBase.ScopeMode.YUVC].Z = xvalue;
+				Cam3D[(int)ScopeBase.ScopeMode.YUVC].Z = zvalue;
 				UpdateCameraAndRotation(ScopeBase.ScopeMode.YUVC);
-				lblYUVC_Zfactor.Text = System.Math.Pow(2, xvalue).ToString("F4") + " X";
+				lblYUVC_Zfactor.Text = System.Math.Pow(2, zvalue).ToString("F4") + " X";
 			}
 		}
 		#endregion
