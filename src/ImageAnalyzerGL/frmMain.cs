@@ -70,7 +70,7 @@ namespace ImageAnalyzerGL
 
         protected uint rows;
         protected int width;
-        protected int hieght;
+        protected int height;
         #endregion Protected variables
 
         #region Unlocked scopes
@@ -635,9 +635,9 @@ namespace ImageAnalyzerGL
                 MSD1.scope.GlControl.MakeCurrent();
                 if (MSD1.scope.Scope_Type == ScopeBase.ScopeType.CAM)
                     {
-                    MSD1.scope.Init((uint)width, (uint)hieght);
+                    MSD1.scope.Init((uint)width, (uint)height);
                     rtxt_Console.Text += "MSD1 VID Update: "
-                        + MSD1.scope.Img_Width + ", " + MSD1.scope.Img_Hieght + CS_NewLine;
+                        + MSD1.scope.Img_Width + ", " + MSD1.scope.Img_Height + CS_NewLine;
                     }
                 else
                     rtxt_Console.Text += "MSD1 Scope Update: None\r\n";
@@ -647,9 +647,9 @@ namespace ImageAnalyzerGL
                 MSD2.scope.GlControl.MakeCurrent();
                 if (MSD2.scope.Scope_Type == ScopeBase.ScopeType.CAM)
                     {
-                    MSD2.scope.Init((uint)width, (uint)hieght);
+                    MSD2.scope.Init((uint)width, (uint)height);
                     rtxt_Console.Text += "MSD2 VID Update: "
-                        + MSD2.scope.Img_Width + ", " + MSD2.scope.Img_Hieght + CS_NewLine;
+                        + MSD2.scope.Img_Width + ", " + MSD2.scope.Img_Height + CS_NewLine;
                     }
                 else
                     rtxt_Console.Text += "MSD2 Scope Update: None\r\n";

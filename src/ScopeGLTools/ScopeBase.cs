@@ -84,7 +84,7 @@ namespace ScopeGLTools
         public ScopeMode ScopeOperationName = ScopeMode.NMODE;
         public ScopeType Scope_Type = ScopeType.IMAGE;
         public uint Img_Width;
-        public uint Img_Hieght;
+        public uint Img_Height;
         public ushort BitsPerPixel = 24;
         public float VTR_Saturation = 1.0f;
         public byte[] HT_Byte;
@@ -105,7 +105,7 @@ namespace ScopeGLTools
         public void Init(uint width, uint height)
         {
             Img_Width = width;
-            Img_Hieght = height;
+            Img_Height = height;
         }
 
         public void SelectConfig(uint config)
@@ -148,7 +148,7 @@ namespace ScopeGLTools
         {
             SampleCount = 0;
             Array.Clear(Bins, 0, Bins.Length);
-            if (HT_Byte == null || Img_Width == 0 || Img_Hieght == 0)
+            if (HT_Byte == null || Img_Width == 0 || Img_Height == 0)
             {
                 return;
             }
@@ -157,7 +157,7 @@ namespace ScopeGLTools
             int step = (lod == 0) ? 1 : 2 * lod;
             int bytesPerPixel = BitsPerPixel / 8;
             int stride = (int)((Img_Width * BitsPerPixel + 31) / 32) * 4;
-            int count = (int)(((Img_Width + step - 1) / step) * ((Img_Hieght + step - 1) / step));
+            int count = (int)(((Img_Width + step - 1) / step) * ((Img_Height + step - 1) / step));
 
             if (SampleX.Length < count)
             {
@@ -172,7 +172,7 @@ namespace ScopeGLTools
                 kr = 0.299f; kg = 0.587f; kb = 0.114f;
             }
 
-            for (int y = 0; y < Img_Hieght; y += step)
+            for (int y = 0; y < Img_Height; y += step)
             {
                 for (int x = 0; x < Img_Width; x += step)
                 {
