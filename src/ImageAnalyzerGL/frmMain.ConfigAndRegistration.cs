@@ -175,7 +175,7 @@ namespace ImageAnalyzerGL
             uint iconfig = 0x00;
             uint iLOD = 0x00;
             uint iBitDepth = 0x00;
-            uint iPorpGamut = 0x00;
+            uint iLayout = 0x00;
 
             do
             {
@@ -183,7 +183,7 @@ namespace ImageAnalyzerGL
                 iconfig = Convert.ToUInt32(Name.Substring(Name.IndexOf(':') + 1));
                 iLOD = iconfig & (0x00F0);
                 iBitDepth = iconfig & (0x000F);
-                iPorpGamut = iconfig & (0x0F00);
+                iLayout = iconfig & (0x0F00);
                 iLOD = iLOD >> 4;
 
                 switch (Name.Substring(0, Name.IndexOf(' ') + 1))
@@ -202,8 +202,8 @@ namespace ImageAnalyzerGL
                         }
 
                         //1010 1111 0000
-                        iPorpGamut &= (0x0300);
-                        switch (iPorpGamut)
+                        iLayout &= (0x0300);
+                        switch (iLayout)
                         {
                             case 0x0200:
                                 rbIRE_HWFM.Checked = true;
@@ -231,14 +231,14 @@ namespace ImageAnalyzerGL
                         }
 
                         //-- Line Mode
-                        if ((iPorpGamut & (0x0400)) == (0x0400)) cbVTR_LineMode.Checked = true;
+                        if ((iLayout & (0x0400)) == (0x0400)) cbVTR_LineMode.Checked = true;
                         else cbVTR_LineMode.Checked = false;
 
                         // Original Showed in Color
                         cbVTR_Colour.Checked = true;
 
-                        iPorpGamut &= 0x0300;
-                        switch (iPorpGamut)
+                        iLayout &= 0x0300;
+                        switch (iLayout)
                         {
                             case 0x0100:
                                 break;
@@ -264,12 +264,12 @@ namespace ImageAnalyzerGL
                         }
 
                         //-- Quad Mode
-                        if ((iPorpGamut & (0x0800)) == (0x0800)) cbRGB_QuadMode.Checked = true;
+                        if ((iLayout & (0x0800)) == (0x0800)) cbRGB_QuadMode.Checked = true;
                         else cbRGB_QuadMode.Checked = false;
 
                         // 0010 1011 1111 0000
-                        iPorpGamut &= (0x0300);
-                        switch (iPorpGamut)
+                        iLayout &= (0x0300);
+                        switch (iLayout)
                         {
                             case 0x0200:
                                 rbIRE_HRGB.Checked = true;
@@ -297,9 +297,9 @@ namespace ImageAnalyzerGL
                         }
 
                         // 0010 1011 1111 0000
-                        iPorpGamut &= (0x0300);
+                        iLayout &= (0x0300);
 
-                        switch (iPorpGamut)
+                        switch (iLayout)
                         {
                             case 0x0200:
                                 rbIRE_HYUV.Checked = true;
@@ -348,12 +348,12 @@ namespace ImageAnalyzerGL
                         }
 
                         //-- Line Mode
-                        if ((iPorpGamut & (0x0400)) == (0x0400)) cbHWFM_LineMode.Checked = true;
+                        if ((iLayout & (0x0400)) == (0x0400)) cbHWFM_LineMode.Checked = true;
                         else cbHWFM_LineMode.Checked = false;
 
                         //0010 1011 1111 0000
-                        iPorpGamut &= (0x0300);
-                        switch (iPorpGamut)
+                        iLayout &= (0x0300);
+                        switch (iLayout)
                         {
                             case 0x0200:
                                 rbIRE_HWFM.Checked = true;
@@ -381,13 +381,13 @@ namespace ImageAnalyzerGL
                         }
 
                         //-- Line Mode
-                        if ((iPorpGamut & (0x0400)) == (0x0400)) cbHVTR_LineMode.Checked = true;
+                        if ((iLayout & (0x0400)) == (0x0400)) cbHVTR_LineMode.Checked = true;
                         else cbHVTR_LineMode.Checked = false;
 
 
                         //-- 0010 1011 1111 0000
-                        iPorpGamut &= (0x0300);
-                        switch (iPorpGamut)
+                        iLayout &= (0x0300);
+                        switch (iLayout)
                         {
                             case 0x0100:
                                 break;
@@ -412,12 +412,12 @@ namespace ImageAnalyzerGL
                         }
 
                         //-- Line Mode
-                        if ((iPorpGamut & (0x0400)) == (0x0400)) cbHRGB_LineMode.Checked = true;
+                        if ((iLayout & (0x0400)) == (0x0400)) cbHRGB_LineMode.Checked = true;
                         else cbHRGB_LineMode.Checked = false;
 
                         // 0010 1011 1111 0000
-                        iPorpGamut &= (0x0300);
-                        switch (iPorpGamut)
+                        iLayout &= (0x0300);
+                        switch (iLayout)
                         {
                             case 0x0200:
                                 rbIRE_HRGB.Checked = true;
@@ -445,12 +445,12 @@ namespace ImageAnalyzerGL
                         }
 
                         //-- Line Mode
-                        if ((iPorpGamut & (0x0400)) == (0x0400)) cbHYUV_LineMode.Checked = true;
+                        if ((iLayout & (0x0400)) == (0x0400)) cbHYUV_LineMode.Checked = true;
                         else cbHYUV_LineMode.Checked = false;
 
                         //-- 0010 1011 1111 0000
-                        iPorpGamut &= (0x0300);
-                        switch (iPorpGamut)
+                        iLayout &= (0x0300);
+                        switch (iLayout)
                         {
                             case 0x0200:
                                 rbIRE_HYUV.Checked = true;
@@ -469,7 +469,7 @@ namespace ImageAnalyzerGL
                         cbo_LOD_RGBC.SelectedIndex = (Int32)(iLOD);
 
                         //-- Line Mode
-                        if ((iPorpGamut & (0x0400)) == (0x0400)) cbRGBC_LineMode.Checked = true;
+                        if ((iLayout & (0x0400)) == (0x0400)) cbRGBC_LineMode.Checked = true;
                         else cbRGBC_LineMode.Checked = false;
                         break;
                     case "YUVC: ":
@@ -487,7 +487,7 @@ namespace ImageAnalyzerGL
                         }
 
                         //-- Line Mode
-                        if ((iPorpGamut & (0x0400)) == (0x0400)) cbYUVC_LineMode.Checked = true;
+                        if ((iLayout & (0x0400)) == (0x0400)) cbYUVC_LineMode.Checked = true;
                         else cbYUVC_LineMode.Checked = false;
                         break;
 

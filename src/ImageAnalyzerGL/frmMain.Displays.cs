@@ -426,7 +426,7 @@ namespace ImageAnalyzerGL
                         this.MSD2.scope.GlControl.MakeCurrent();
                         this.MSD2.scope.SetupProjection(this.GLDisplay2.Size.Width, this.GLDisplay2.Size.Height);
 
-                        Scope_Update(2u);
+                        Scope_Update(2);
 
                         switch (ScopeMode)
                         {
@@ -725,11 +725,6 @@ namespace ImageAnalyzerGL
                 int DispConfig = Data.IndexOf(CS_Sec_Display);
                 int ScopeConfig = Data.IndexOf(CS_Sec_Scopes);
 
-                int DataLength = Data.Length;
-
-                string A = Data;
-
-                A = A.Remove(DispConfig);
                 DispSettings = Data.Substring(DispConfig, ScopeConfig - DispConfig);
                 ToolSettings = Data.Substring(ScopeConfig);
 
@@ -766,7 +761,6 @@ namespace ImageAnalyzerGL
             bool bReturn = true;
             string strRetval = string.Empty;
             string strOut = string.Empty;
-            string Data = string.Empty;
             if (save == true)
             {
                 string BlockA = CS_Sec_Config;
@@ -1005,14 +999,14 @@ namespace ImageAnalyzerGL
         {
             string ScopeMode = string.Empty;
             uint index = 1;
-            ScopeOrder = ScopeOrder.TrimEnd(new char[] { });
+            ScopeOrder = ScopeOrder.TrimEnd();
             do
             {
                 if (ScopeOrder.IndexOf("\n") != -1)
                 {
                     ScopeMode = ScopeOrder.Substring(0, ScopeOrder.IndexOf("\n"));
                     ScopeOrder = ScopeOrder.Substring(ScopeOrder.IndexOf("\n"));
-                    ScopeOrder = ScopeOrder.TrimStart(new char[] { });
+                    ScopeOrder = ScopeOrder.TrimStart();
                 }
                 else
                 {

@@ -630,7 +630,7 @@ namespace ImageAnalyzerGL
         private void Scope_Update(uint id = 0)
             {
             #region setup scope steering gl scaling / gl user ortho ratio
-            if ((id == 0 || id == 1))
+            if (id == 0 || id == 1)
                 {
                 MSD1.scope.GlControl.MakeCurrent();
                 if (MSD1.scope.Scope_Type == ScopeBase.ScopeType.CAM)
@@ -642,7 +642,7 @@ namespace ImageAnalyzerGL
                 else
                     rtxt_Console.Text += "MSD1 Scope Update: None\r\n";
                 }
-            if ((id == 0 || id == 2))
+            if (id == 0 || id == 2)
                 {
                 MSD2.scope.GlControl.MakeCurrent();
                 if (MSD2.scope.Scope_Type == ScopeBase.ScopeType.CAM)
